@@ -26,8 +26,9 @@ namespace Microsoft.SmallBasic.Library {
         public static void Turn(Primitive degrees) => heading += degrees;
         public static void Move(Primitive distance) {
             Primitive x = X, y = Y;
-            X = x + distance * Math.Sin(heading * Math.PI / 180);
-            Y = y - distance * Math.Cos(heading * Math.PI / 180);
+            double radians = heading * Math.PI / 180;
+            X = x + distance * Math.Sin(radians);
+            Y = y - distance * Math.Cos(radians);
             Console.WriteLine($"<line x1=\"{x}\" y1=\"{y}\" x2=\"{X}\" y2=\"{Y}\" stroke=\"{GraphicsWindow.PenColor}\"/>");
         }
     }
