@@ -26,12 +26,12 @@ internal sealed class _SmallBasicProgram {
         Turtle.Speed = (Primitive)10;
         petal = (Primitive)1;
         while (true) {
-            if (!Primitive.ConvertToBoolean((petal <= (Primitive)6))) {
+            if (!Primitive.ConvertToBoolean(petal <= (Primitive)6)) {
                 break;
             }
             step = (Primitive)1;
             while (true) {
-                if (!Primitive.ConvertToBoolean((step <= turns))) {
+                if (!Primitive.ConvertToBoolean(step <= turns)) {
                     break;
                 }
                 Turtle.Move(length);
